@@ -355,7 +355,7 @@ public class Form1 : Form {
 		}
 		else {
 			ListBox1.Items.AddRange(Directory.GetFiles(Conversions.ToString(B)));
-			Directory.CreateDirectory(Conversions.ToString(Operators.AddObject(B, "\\eokul")));
+			Directory.CreateDirectory(Path.Combine(Conversions.ToString(B), "eokul"));
 			al();
 		}
 	}
@@ -368,9 +368,9 @@ public class Form1 : Form {
 		al();
 	}
 	private void Button1_Click(object sender, EventArgs e) {
-		bool num = WindowsApplication1.My.MyProject.Computer.FileSystem.FileExists(Conversions.ToString(Operators.AddObject(B, "\\eokul")));
+		bool num = WindowsApplication1.My.MyProject.Computer.FileSystem.FileExists(Path.Combine(Conversions.ToString(B), "eokul"));
 		if (!num) {
-			Directory.CreateDirectory(Conversions.ToString(Operators.AddObject(B, "\\eokul")));
+			Directory.CreateDirectory(Path.Combine(Conversions.ToString(B), "eokul"));
 		}
 		if (ListBox1.Items.Count > 0) {
 			Timer1.Start();
@@ -378,7 +378,7 @@ public class Form1 : Form {
 	}
 	private void Timer1_Tick(object sender, EventArgs e) {
 		ListBox1.SelectedIndex = i;
-		PictureBox1.Image.Save(Conversions.ToString(Operators.AddObject(Operators.AddObject(Operators.AddObject(B, "\\eokul\\"), Conversion.Str(i)), ".jpg")));
+		PictureBox1.Image.Save(Path.Combine(Conversions.ToString(B), "eokul", Conversion.Str(i) + ".jpg"));
 		if (checked(i == ListBox1.Items.Count - 1)) {
 			Timer1.Stop();
 		}
@@ -448,7 +448,7 @@ public class Form1 : Form {
 			A = new System.Drawing.Bitmap(PictureBox1.Image, Conversions.ToInteger(TextBox1.Text), Conversions.ToInteger(TextBox2.Text));
 			PictureBox1.Image = (Image)A;
 			Directory.CreateDirectory("c:\\eokul");
-			PictureBox1.Image.Save(WindowsApplication1.My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop + "\\" + OpenFileDialog1.SafeFileName);
+			PictureBox1.Image.Save(Path.Combine(WindowsApplication1.My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop, OpenFileDialog1.SafeFileName));
 			Interaction.MsgBox("Masaüstüne Kaydedildi", MsgBoxStyle.Information, "BİLGİ");
 		}
 	}
@@ -528,6 +528,7 @@ public class Form1 : Form {
 		this.PictureBox1.Name = "PictureBox1";
 		this.PictureBox1.Size = new global::System.Drawing.Size(133, 171);
 		this.PictureBox1.SizeMode = global::System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+		this.PictureBox1.WaitOnLoad = true;
 		this.PictureBox1.TabIndex = 0;
 		this.PictureBox1.TabStop = false;
 		this.Button1.Location = new global::System.Drawing.Point(98, 378);

@@ -1,5 +1,11 @@
+using Microsoft.VisualBasic;
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
@@ -28,15 +34,58 @@ public class Form1Tests {
 		thread.Join();
 		error?.Throw();
 	}
-	static void Pump(Func<bool> done) {
+	static void Pump(Func<bool> done, int milliseconds = 10000) {
 		Stopwatch watch = Stopwatch.StartNew();
-		while (!done() && watch.ElapsedMilliseconds < 10000) {
+		while (!done() && watch.ElapsedMilliseconds < milliseconds) {
 			Application.DoEvents();
 			Thread.Sleep(5);
 		}
 	}
 	static void Raise(Control control, string method, EventArgs e) {
 		control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+	}
+	// Answers each dialog and message box that opens over the form as a user would: types a file name where one is given,
+	// then clicks the button; returns the texts of the message boxes.
+	static List<string> Answer(Form1 form, string button, string typed = null) {
+		List<string> messages = new List<string>();
+		System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+		timer.Tick += (sender, e) => {
+			foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(open => open != form && open.Visible).ToList()) {
+				FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+				if (message != null) {
+					messages.Add((string)message.GetValue(dialog));
+				}
+				else if (typed != null) {
+					dialog.Controls.OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = typed;
+				}
+				dialog.Controls.OfType<Button>().First(b => b.Text == (message != null ? "OK" : button)).PerformClick();
+			}
+		};
+		timer.Start();
+		return messages;
+	}
+	static string Folder(params Color[] colors) {
+		string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+		Directory.CreateDirectory(folder);
+		for (int index = 0; index < colors.Length; index++) {
+			using (Bitmap picture = new Bitmap(60, 40)) {
+				using (Graphics graphics = Graphics.FromImage(picture)) {
+					graphics.Clear(colors[index]);
+				}
+				picture.Save(Path.Combine(folder, colors[index].Name + ".jpg"), ImageFormat.Jpeg);
+			}
+		}
+		return folder;
+	}
+	static void LoadFolder(Form1 form, string folder) {
+		form.FolderBrowserDialog1.SelectedPath = folder;
+		Answer(form, "OK");
+		form.Button2.PerformClick();
+	}
+	static void SameColour(Image expected, Image actual) {
+		Color want = ((Bitmap)expected).GetPixel(expected.Width / 2, expected.Height / 2);
+		Color got = ((Bitmap)actual).GetPixel(actual.Width / 2, actual.Height / 2);
+		Assert.True(Math.Abs(want.R - got.R) + Math.Abs(want.G - got.G) + Math.Abs(want.B - got.B) < 60, want + " != " + got);
 	}
 	static TrackBar TrackBar(Form1 form, string name) => (TrackBar)form.Controls.Find(name, true)[0];
 
@@ -98,6 +147,99 @@ public class Form1Tests {
 			Pump(() => form.Button5.Text == "Klasör Sec");
 			Assert.Equal("Klasör Sec", form.Button5.Text);
 			Assert.True(form.Width < 425);
+		});
+	}
+
+	[Fact]
+	public void FolderLoadListsFilesAndCreatesEokul() {
+		Run(form => {
+			string folder = Folder(Color.Red, Color.Blue, Color.Lime);
+			LoadFolder(form, folder);
+			Assert.Equal(Directory.GetFiles(folder).OrderBy(name => name), form.ListBox1.Items.Cast<string>().OrderBy(name => name));
+			Assert.True(Directory.Exists(Path.Combine(folder, "eokul")));
+		});
+		Run(form => {
+			List<string> messages = Answer(form, "Cancel");
+			form.Button2.PerformClick();
+			Assert.Equal(new[] { "Klasör Seçeydin İyiydi...." }, messages);
+			Assert.Empty(form.ListBox1.Items);
+		});
+	}
+
+	[Fact]
+	public void ClickedFileShowsResized() {
+		Run(form => {
+			LoadFolder(form, Folder(Color.Red, Color.Blue));
+			for (int index = 0; index < 2; index++) {
+				form.ListBox1.SelectedIndex = index;
+				Assert.Equal(new Size(133, 171), form.PictureBox1.Image.Size);
+				using (Image source = Image.FromFile((string)form.ListBox1.Items[index])) {
+					SameColour(source, form.PictureBox1.Image);
+				}
+			}
+		});
+	}
+
+	[Fact]
+	public void FolderSaveWritesEachFileResizedIntoEokul() {
+		Run(form => {
+			string folder = Folder(Color.Red, Color.Blue, Color.Lime);
+			LoadFolder(form, folder);
+			form.Button1.PerformClick();
+			Pump(() => !form.Timer1.Enabled);
+			Assert.Equal(3, Directory.GetFiles(Path.Combine(folder, "eokul")).Length);
+			for (int index = 0; index < 3; index++) {
+				using (Image source = Image.FromFile((string)form.ListBox1.Items[index]))
+				using (Image saved = Image.FromFile(Path.Combine(folder, "eokul", Conversion.Str(index) + ".jpg"))) {
+					Assert.Equal(new Size(133, 171), saved.Size);
+					SameColour(source, saved);
+				}
+			}
+		});
+	}
+
+	[Fact]
+	public void StopAndContinueTheFolderSave() {
+		Run(form => {
+			string eokul = Path.Combine(Folder(Color.Red, Color.Blue, Color.Lime), "eokul");
+			LoadFolder(form, Path.GetDirectoryName(eokul));
+			form.Button1.PerformClick();
+			form.Button3.PerformClick();
+			Assert.Equal("-Devam-", form.Button3.Text);
+			Pump(() => false, 1000);
+			Assert.Empty(Directory.GetFiles(eokul));
+			form.Button3.PerformClick();
+			Assert.Equal("-Durdur-", form.Button3.Text);
+			Pump(() => !form.Timer1.Enabled);
+			Assert.Equal(3, Directory.GetFiles(eokul).Length);
+		});
+	}
+
+	[Fact]
+	public void OnePictureSavesResizedOnTheDesktop() {
+		string desktop = Folder();
+		Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", desktop);
+		Environment.CurrentDirectory = desktop;
+		string folder = Folder(Color.Blue);
+		Run(form => {
+			Answer(form, "Cancel");
+			form.Button4.PerformClick();
+			Assert.Equal("-Tek Resim-", form.Button4.Text);
+		});
+		Run(form => {
+			List<string> messages = Answer(form, "Open", Path.Combine(folder, "Blue.jpg"));
+			form.Button4.PerformClick();
+			Assert.Equal("-Kaydet-", form.Button4.Text);
+			form.TextBox1.Text = "90";
+			Raise(form.TextBox1, "OnKeyDown", new KeyEventArgs(Keys.Return));
+			form.Button4.PerformClick();
+			Assert.Equal(new[] { "Masaüstüne Kaydedildi" }, messages);
+			Assert.Equal("-Tek Resim-", form.Button4.Text);
+			using (Image source = Image.FromFile(Path.Combine(folder, "Blue.jpg")))
+			using (Image saved = Image.FromFile(Path.Combine(desktop, "Blue.jpg"))) {
+				Assert.Equal(new Size(90, 171), saved.Size);
+				SameColour(source, saved);
+			}
 		});
 	}
 }
