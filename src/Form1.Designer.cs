@@ -354,6 +354,8 @@ public class Form1 : Form {
 			Interaction.MsgBox("Klasör Seçeydin İyiydi....", MsgBoxStyle.Information, "BİLGİ");
 		}
 		else {
+			ListBox1.Items.Clear();
+			i = 0;
 			ListBox1.Items.AddRange(Directory.GetFiles(Conversions.ToString(B)));
 			Directory.CreateDirectory(Path.Combine(Conversions.ToString(B), "eokul"));
 			al();
@@ -368,7 +370,7 @@ public class Form1 : Form {
 		al();
 	}
 	private void Button1_Click(object sender, EventArgs e) {
-		bool num = WindowsApplication1.My.MyProject.Computer.FileSystem.FileExists(Path.Combine(Conversions.ToString(B), "eokul"));
+		bool num = WindowsApplication1.My.MyProject.Computer.FileSystem.DirectoryExists(Path.Combine(Conversions.ToString(B), "eokul"));
 		if (!num) {
 			Directory.CreateDirectory(Path.Combine(Conversions.ToString(B), "eokul"));
 		}
@@ -381,6 +383,7 @@ public class Form1 : Form {
 		PictureBox1.Image.Save(Path.Combine(Conversions.ToString(B), "eokul", Conversion.Str(i) + ".jpg"));
 		if (checked(i == ListBox1.Items.Count - 1)) {
 			Timer1.Stop();
+			i = -1;
 		}
 		i = checked(i + 1);
 	}
@@ -389,14 +392,18 @@ public class Form1 : Form {
 		PictureBox1.Refresh();
 		ToolStripStatusLabel2.Text = TrackBar1.Value.ToString() + " px";
 		TextBox1.Text = Conversions.ToString(TrackBar1.Value);
-		Button4.Text = "Kaydet";
+		if (Operators.CompareString(OpenFileDialog1.FileName, "", false) != 0) {
+			Button4.Text = "-Kaydet-";
+		}
 	}
 	private void TrackBar2_Scroll(object sender, EventArgs e) {
 		PictureBox1.Height = checked(300 - TrackBar2.Value);
 		PictureBox1.Refresh();
 		ToolStripStatusLabel4.Text = Conversion.Str(checked(300 - TrackBar2.Value)) + " px";
 		TextBox2.Text = Conversions.ToString(checked(300 - TrackBar2.Value));
-		Button4.Text = "Kaydet";
+		if (Operators.CompareString(OpenFileDialog1.FileName, "", false) != 0) {
+			Button4.Text = "-Kaydet-";
+		}
 	}
 	private void Form1_Load(object sender, EventArgs e) {
 		ToolStripStatusLabel2.Text = Conversion.Str(133) + " px";
@@ -419,6 +426,9 @@ public class Form1 : Form {
 	}
 	private void TextBox1_KeyDown(object sender, KeyEventArgs e) {
 		if (e.KeyCode == Keys.Return) {
+			if (!Versioned.IsNumeric(TextBox1.Text) || Conversions.ToDouble(TextBox1.Text) < TrackBar1.Minimum || Conversions.ToDouble(TextBox1.Text) > TrackBar1.Maximum) {
+				TextBox1.Text = Conversions.ToString(TrackBar1.Value);
+			}
 			PictureBox1.Width = Conversions.ToInteger(TextBox1.Text);
 			PictureBox1.Refresh();
 			ToolStripStatusLabel2.Text = TextBox1.Text + " px";
@@ -427,6 +437,9 @@ public class Form1 : Form {
 	}
 	private void TextBox2_KeyDown(object sender, KeyEventArgs e) {
 		if (e.KeyCode == Keys.Return) {
+			if (!Versioned.IsNumeric(TextBox2.Text) || Conversions.ToDouble(TextBox2.Text) < 300 - TrackBar2.Maximum || Conversions.ToDouble(TextBox2.Text) > 300 - TrackBar2.Minimum) {
+				TextBox2.Text = Conversions.ToString(checked(300 - TrackBar2.Value));
+			}
 			PictureBox1.Height = Conversions.ToInteger(TextBox2.Text);
 			PictureBox1.Refresh();
 			ToolStripStatusLabel4.Text = TextBox2.Text + " px";
@@ -437,14 +450,19 @@ public class Form1 : Form {
 		if (Operators.CompareString(Button4.Text, "-Tek Resim-", false) == 0) {
 			OpenFileDialog1.Filter = "Resim Dosyaları (*.jpg)|*.jpg|Tüm Dosyalar (*.*)|*.*";
 			OpenFileDialog1.ShowDialog();
-			B = OpenFileDialog1.FileName;
-			PictureBox1.ImageLocation = Conversions.ToString(B);
+			PictureBox1.ImageLocation = OpenFileDialog1.FileName;
 			if (Operators.CompareString(OpenFileDialog1.FileName, "", false) != 0) {
 				Button4.Text = "-Kaydet-";
 			}
 		}
 		else if (Operators.CompareString(OpenFileDialog1.FileName, "", false) != 0) {
 			Button4.Text = "-Tek Resim-";
+			if (!Versioned.IsNumeric(TextBox1.Text) || Conversions.ToDouble(TextBox1.Text) < 1) {
+				TextBox1.Text = Conversions.ToString(TrackBar1.Value);
+			}
+			if (!Versioned.IsNumeric(TextBox2.Text) || Conversions.ToDouble(TextBox2.Text) < 1) {
+				TextBox2.Text = Conversions.ToString(checked(300 - TrackBar2.Value));
+			}
 			A = new System.Drawing.Bitmap(PictureBox1.Image, Conversions.ToInteger(TextBox1.Text), Conversions.ToInteger(TextBox2.Text));
 			PictureBox1.Image = (Image)A;
 			Directory.CreateDirectory("c:\\eokul");
@@ -553,13 +571,14 @@ public class Form1 : Form {
 		this.TrackBar1.BackColor = global::System.Drawing.SystemColors.Control;
 		this.TrackBar1.Location = new global::System.Drawing.Point(6, 19);
 		this.TrackBar1.Maximum = 340;
+		this.TrackBar1.Minimum = 1;
 		this.TrackBar1.Name = "TrackBar1";
 		this.TrackBar1.Size = new global::System.Drawing.Size(252, 29);
 		this.TrackBar1.TabIndex = 8;
 		this.TrackBar1.Value = 133;
 		this.TrackBar2.AutoSize = false;
 		this.TrackBar2.Location = new global::System.Drawing.Point(6, 54);
-		this.TrackBar2.Maximum = 300;
+		this.TrackBar2.Maximum = 299;
 		this.TrackBar2.Name = "TrackBar2";
 		this.TrackBar2.Orientation = global::System.Windows.Forms.Orientation.Vertical;
 		this.TrackBar2.Size = new global::System.Drawing.Size(33, 212);

@@ -45,10 +45,13 @@ public class Form1Tests {
 		control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
 	}
 	// Answers each dialog and message box that opens over the form as a user would: types a file name where one is given,
-	// then clicks the button; returns the texts of the message boxes.
+	// then clicks the button; returns the texts of the message boxes. It takes over from the one before it.
+	static System.Windows.Forms.Timer answering;
 	static List<string> Answer(Form1 form, string button, string typed = null) {
 		List<string> messages = new List<string>();
 		System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+		answering?.Stop();
+		answering = timer;
 		timer.Tick += (sender, e) => {
 			foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(open => open != form && open.Visible).ToList()) {
 				FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -116,7 +119,7 @@ public class Form1Tests {
 			Assert.Equal(200, form.PictureBox1.Height);
 			Assert.Equal(" 200 px", form.ToolStripStatusLabel4.Text);
 			Assert.Equal("200", form.TextBox2.Text);
-			Assert.Equal("Kaydet", form.Button4.Text);
+			Assert.Equal("-Tek Resim-", form.Button4.Text);
 		});
 	}
 
@@ -133,6 +136,13 @@ public class Form1Tests {
 			Assert.Equal(180, TrackBar(form, "TrackBar2").Value);
 			Assert.Equal("150 px", form.ToolStripStatusLabel2.Text);
 			Assert.Equal("120 px", form.ToolStripStatusLabel4.Text);
+			form.TextBox1.Text = "abc";
+			Raise(form.TextBox1, "OnKeyDown", new KeyEventArgs(Keys.Return));
+			form.TextBox2.Text = "301";
+			Raise(form.TextBox2, "OnKeyDown", new KeyEventArgs(Keys.Return));
+			Assert.Equal(new Size(150, 120), form.PictureBox1.Size);
+			Assert.Equal("150", form.TextBox1.Text);
+			Assert.Equal("120", form.TextBox2.Text);
 		});
 	}
 
@@ -177,6 +187,10 @@ public class Form1Tests {
 					SameColour(source, form.PictureBox1.Image);
 				}
 			}
+			TrackBar(form, "TrackBar1").Value = TrackBar(form, "TrackBar1").Minimum;
+			TrackBar(form, "TrackBar2").Value = TrackBar(form, "TrackBar2").Maximum;
+			form.ListBox1.SelectedIndex = 0;
+			Assert.Equal(new Size(1, 1), form.PictureBox1.Image.Size);
 		});
 	}
 
@@ -185,6 +199,11 @@ public class Form1Tests {
 		Run(form => {
 			string folder = Folder(Color.Red, Color.Blue, Color.Lime);
 			LoadFolder(form, folder);
+			Answer(form, "Open", Path.Combine(folder, "Red.jpg"));
+			form.Button4.PerformClick();
+			form.Button1.PerformClick();
+			Pump(() => !form.Timer1.Enabled);
+			Array.ForEach(Directory.GetFiles(Path.Combine(folder, "eokul")), File.Delete);
 			form.Button1.PerformClick();
 			Pump(() => !form.Timer1.Enabled);
 			Assert.Equal(3, Directory.GetFiles(Path.Combine(folder, "eokul")).Length);
@@ -223,6 +242,7 @@ public class Form1Tests {
 		string folder = Folder(Color.Blue);
 		Run(form => {
 			Answer(form, "Cancel");
+			Raise(TrackBar(form, "TrackBar1"), "OnScroll", EventArgs.Empty);
 			form.Button4.PerformClick();
 			Assert.Equal("-Tek Resim-", form.Button4.Text);
 		});
@@ -232,6 +252,7 @@ public class Form1Tests {
 			Assert.Equal("-Kaydet-", form.Button4.Text);
 			form.TextBox1.Text = "90";
 			Raise(form.TextBox1, "OnKeyDown", new KeyEventArgs(Keys.Return));
+			form.TextBox2.Text = "x";
 			form.Button4.PerformClick();
 			Assert.Equal(new[] { "Masaüstüne Kaydedildi" }, messages);
 			Assert.Equal("-Tek Resim-", form.Button4.Text);
