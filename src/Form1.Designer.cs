@@ -362,7 +362,14 @@ public class Form1 : Form {
 		}
 	}
 	public void al() {
-		PictureBox1.ImageLocation = Conversions.ToString(ListBox1.SelectedItem);
+		try {
+			PictureBox1.ImageLocation = Conversions.ToString(ListBox1.SelectedItem);
+		}
+		catch (Exception ex) {
+			ProjectData.SetProjectError(ex);
+			PictureBox1.Image = PictureBox1.ErrorImage;
+			ProjectData.ClearProjectError();
+		}
 		A = new System.Drawing.Bitmap(PictureBox1.Image, TrackBar1.Value, (checked(300 - TrackBar2.Value)));
 		PictureBox1.Image = (Image)A;
 	}
@@ -450,7 +457,14 @@ public class Form1 : Form {
 		if (Operators.CompareString(Button4.Text, "-Tek Resim-", false) == 0) {
 			OpenFileDialog1.Filter = "Resim Dosyaları (*.jpg)|*.jpg|Tüm Dosyalar (*.*)|*.*";
 			OpenFileDialog1.ShowDialog();
-			PictureBox1.ImageLocation = OpenFileDialog1.FileName;
+			try {
+				PictureBox1.ImageLocation = OpenFileDialog1.FileName;
+			}
+			catch (Exception ex) {
+				ProjectData.SetProjectError(ex);
+				PictureBox1.Image = PictureBox1.ErrorImage;
+				ProjectData.ClearProjectError();
+			}
 			if (Operators.CompareString(OpenFileDialog1.FileName, "", false) != 0) {
 				Button4.Text = "-Kaydet-";
 			}

@@ -187,6 +187,10 @@ public class Form1Tests {
 					SameColour(source, form.PictureBox1.Image);
 				}
 			}
+			File.WriteAllText(Path.Combine(Path.GetDirectoryName((string)form.ListBox1.Items[0]), "notes.txt"), "not a picture");
+			LoadFolder(form, Path.GetDirectoryName((string)form.ListBox1.Items[0]));
+			form.ListBox1.SelectedItem = form.ListBox1.Items.Cast<string>().First(name => name.EndsWith("notes.txt"));
+			Assert.Equal(new Size(133, 171), form.PictureBox1.Image.Size);
 			TrackBar(form, "TrackBar1").Value = TrackBar(form, "TrackBar1").Minimum;
 			TrackBar(form, "TrackBar2").Value = TrackBar(form, "TrackBar2").Maximum;
 			form.ListBox1.SelectedIndex = 0;
