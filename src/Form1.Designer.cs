@@ -12,10 +12,10 @@ using System.Windows.Forms;
 namespace WindowsApplication1;
 [DesignerGenerated]
 public class Form1 : Form {
-	private object A;
-	private object B;
+	private object resizedImage;
+	private object folderPath;
 	private int i;
-	private int ix;
+	private int formWidth;
 	[AccessedThroughProperty("PictureBox1")]
 	private PictureBox _PictureBox1;
 	[AccessedThroughProperty("Button1")]
@@ -344,20 +344,20 @@ public class Form1 : Form {
 	public Form1() {
 		Load += Form1_Load;
 		i = 0;
-		ix = 425;
+		formWidth = 425;
 		InitializeComponent();
 	}
 	private void Button2_Click(object sender, EventArgs e) {
 		FolderBrowserDialog1.ShowDialog();
-		B = FolderBrowserDialog1.SelectedPath;
-		if (Operators.ConditionalCompareObjectEqual(B, "", false)) {
+		folderPath = FolderBrowserDialog1.SelectedPath;
+		if (Operators.ConditionalCompareObjectEqual(folderPath, "", false)) {
 			Interaction.MsgBox("Klasör Seçeydin İyiydi....", MsgBoxStyle.Information, "BİLGİ");
 		}
 		else {
 			ListBox1.Items.Clear();
 			i = 0;
-			ListBox1.Items.AddRange(Directory.GetFiles(Conversions.ToString(B)));
-			Directory.CreateDirectory(Path.Combine(Conversions.ToString(B), "eokul"));
+			ListBox1.Items.AddRange(Directory.GetFiles(Conversions.ToString(folderPath)));
+			Directory.CreateDirectory(Path.Combine(Conversions.ToString(folderPath), "eokul"));
 			al();
 		}
 	}
@@ -370,16 +370,16 @@ public class Form1 : Form {
 			PictureBox1.Image = PictureBox1.ErrorImage;
 			ProjectData.ClearProjectError();
 		}
-		A = new System.Drawing.Bitmap(PictureBox1.Image, TrackBar1.Value, (checked(300 - TrackBar2.Value)));
-		PictureBox1.Image = (Image)A;
+		resizedImage = new System.Drawing.Bitmap(PictureBox1.Image, TrackBar1.Value, (checked(300 - TrackBar2.Value)));
+		PictureBox1.Image = (Image)resizedImage;
 	}
 	private void ListBox1_SelectedIndexChanged(object sender, EventArgs e) {
 		al();
 	}
 	private void Button1_Click(object sender, EventArgs e) {
-		bool num = WindowsApplication1.My.MyProject.Computer.FileSystem.DirectoryExists(Path.Combine(Conversions.ToString(B), "eokul"));
+		bool num = WindowsApplication1.My.MyProject.Computer.FileSystem.DirectoryExists(Path.Combine(Conversions.ToString(folderPath), "eokul"));
 		if (!num) {
-			Directory.CreateDirectory(Path.Combine(Conversions.ToString(B), "eokul"));
+			Directory.CreateDirectory(Path.Combine(Conversions.ToString(folderPath), "eokul"));
 		}
 		if (ListBox1.Items.Count > 0) {
 			Timer1.Start();
@@ -387,7 +387,7 @@ public class Form1 : Form {
 	}
 	private void Timer1_Tick(object sender, EventArgs e) {
 		ListBox1.SelectedIndex = i;
-		PictureBox1.Image.Save(Path.Combine(Conversions.ToString(B), "eokul", Conversion.Str(i) + ".jpg"));
+		PictureBox1.Image.Save(Path.Combine(Conversions.ToString(folderPath), "eokul", Conversion.Str(i) + ".jpg"));
 		if (checked(i == ListBox1.Items.Count - 1)) {
 			Timer1.Stop();
 			i = -1;
@@ -477,8 +477,8 @@ public class Form1 : Form {
 			if (!Versioned.IsNumeric(TextBox2.Text) || Conversions.ToDouble(TextBox2.Text) < 1) {
 				TextBox2.Text = Conversions.ToString(checked(300 - TrackBar2.Value));
 			}
-			A = new System.Drawing.Bitmap(PictureBox1.Image, Conversions.ToInteger(TextBox1.Text), Conversions.ToInteger(TextBox2.Text));
-			PictureBox1.Image = (Image)A;
+			resizedImage = new System.Drawing.Bitmap(PictureBox1.Image, Conversions.ToInteger(TextBox1.Text), Conversions.ToInteger(TextBox2.Text));
+			PictureBox1.Image = (Image)resizedImage;
 			Directory.CreateDirectory("c:\\eokul");
 			PictureBox1.Image.Save(Path.Combine(WindowsApplication1.My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop, OpenFileDialog1.SafeFileName));
 			Interaction.MsgBox("Masaüstüne Kaydedildi", MsgBoxStyle.Information, "BİLGİ");
@@ -489,25 +489,25 @@ public class Form1 : Form {
 			Timer2.Start();
 			return;
 		}
-		ix = 700;
+		formWidth = 700;
 		Timer2.Start();
 	}
 	private void Timer2_Tick(object sender, EventArgs e) {
 		if (Operators.CompareString(Button5.Text, "Klasör Sec", false) == 0) {
-			ix = checked(ix + 3);
-			if (ix > 700) {
+			formWidth = checked(formWidth + 3);
+			if (formWidth > 700) {
 				Timer2.Stop();
 				Button5.Text = "Geri";
 			}
 		}
 		if (Operators.CompareString(Button5.Text, "Geri", false) == 0) {
-			ix = checked(ix - 3);
-			if (ix < 425) {
+			formWidth = checked(formWidth - 3);
+			if (formWidth < 425) {
 				Timer2.Stop();
 				Button5.Text = "Klasör Sec";
 			}
 		}
-		Size = new System.Drawing.Size(ix, Height);
+		Size = new System.Drawing.Size(formWidth, Height);
 	}
 	[DebuggerNonUserCode]
 	protected override void Dispose(bool disposing) {
