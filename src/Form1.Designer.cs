@@ -370,15 +370,14 @@ public class Form1 : Form {
 			PictureBox1.Image = PictureBox1.ErrorImage;
 			ProjectData.ClearProjectError();
 		}
-		resizedImage = new System.Drawing.Bitmap(PictureBox1.Image, TrackBar1.Value, (checked(300 - TrackBar2.Value)));
+		resizedImage = new Bitmap(PictureBox1.Image, TrackBar1.Value, checked(300 - TrackBar2.Value));
 		PictureBox1.Image = (Image)resizedImage;
 	}
 	private void ListBox1_SelectedIndexChanged(object sender, EventArgs e) {
 		al();
 	}
 	private void Button1_Click(object sender, EventArgs e) {
-		bool num = WindowsApplication1.My.MyProject.Computer.FileSystem.DirectoryExists(Path.Combine(Conversions.ToString(folderPath), "eokul"));
-		if (!num) {
+		if (!My.MyProject.Computer.FileSystem.DirectoryExists(Path.Combine(Conversions.ToString(folderPath), "eokul"))) {
 			Directory.CreateDirectory(Path.Combine(Conversions.ToString(folderPath), "eokul"));
 		}
 		if (ListBox1.Items.Count > 0) {
@@ -477,10 +476,10 @@ public class Form1 : Form {
 			if (!Versioned.IsNumeric(TextBox2.Text) || Conversions.ToDouble(TextBox2.Text) < 1) {
 				TextBox2.Text = Conversions.ToString(checked(300 - TrackBar2.Value));
 			}
-			resizedImage = new System.Drawing.Bitmap(PictureBox1.Image, Conversions.ToInteger(TextBox1.Text), Conversions.ToInteger(TextBox2.Text));
+			resizedImage = new Bitmap(PictureBox1.Image, Conversions.ToInteger(TextBox1.Text), Conversions.ToInteger(TextBox2.Text));
 			PictureBox1.Image = (Image)resizedImage;
 			Directory.CreateDirectory("c:\\eokul");
-			PictureBox1.Image.Save(Path.Combine(WindowsApplication1.My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop, OpenFileDialog1.SafeFileName));
+			PictureBox1.Image.Save(Path.Combine(My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop, OpenFileDialog1.SafeFileName));
 			Interaction.MsgBox("Masaüstüne Kaydedildi", MsgBoxStyle.Information, "BİLGİ");
 		}
 	}
@@ -507,7 +506,7 @@ public class Form1 : Form {
 				Button5.Text = "Klasör Sec";
 			}
 		}
-		Size = new System.Drawing.Size(formWidth, Height);
+		Size = new Size(formWidth, Height);
 	}
 	[DebuggerNonUserCode]
 	protected override void Dispose(bool disposing) {
